@@ -102,8 +102,8 @@ namespace Obsalin
           this.IntervalDetailMin.Text = "5";
         if (this.IntervalDetailMax.Text == "")
           this.IntervalDetailMax.Text = "10";
-        if (StringHelper.Right(this.FilterUrls.Text, 1) == System.Environment.NewLine)
-          this.FilterUrls.Text = StringHelper.Left(this.FilterUrls.Text, this.FilterUrls.Text.Length - 1);
+        if (StringHelper.Right(this.FilterUrls.Text, System.Environment.NewLine.Length) == System.Environment.NewLine)
+          this.FilterUrls.Text = StringHelper.Left(this.FilterUrls.Text, this.FilterUrls.Text.Length - System.Environment.NewLine.Length);
         num1 = 3;
         this.Session.Cfg.Username = this.Username.Text;
         this.Session.Cfg.Password = Extensions.EncryptRSA(this.Password.Text, "");
