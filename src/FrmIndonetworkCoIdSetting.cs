@@ -52,7 +52,7 @@ namespace Obsalin
       this.Session = session;
       this.TabOptions.BackColor = this.BackColor;
       this.TabFilters.BackColor = this.BackColor;
-      App.TranslateForms.Add((object) this);
+      App.TranslateForms.Add(this);
       this.TranslateForm();
     }
 
@@ -73,8 +73,7 @@ namespace Obsalin
 
     private void BtnReset_Click(object sender, EventArgs e)
     {
-      AppSettings cfg = new AppSettings();
-      this.SetCfg(cfg);
+      this.SetCfg(new AppSettings());
     }
 
     private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -119,7 +118,7 @@ namespace Obsalin
       }
       catch (Exception ex)
       {
-        App.Debug(string.Format("Error at {0}, {1}", (object) num1, (object) ex.Message), "FrmIndonetworkCoIdSetting");
+        App.Debug(string.Format("Error at {0}, {1}", num1, ex.Message), "FrmIndonetworkCoIdSetting");
       }
     }
 
@@ -186,7 +185,7 @@ namespace Obsalin
             List<string> stringList = new List<string>();
             foreach (string str1 in strArray)
               stringList.Add(between + str1 + "\uF683\uF683");
-            str = string.Join("؜؜", (IEnumerable<string>) stringList);
+            str = string.Join("؜؜", stringList);
           }
         }
       }
@@ -194,9 +193,7 @@ namespace Obsalin
       {
         App.Debug("Error at 0, " + ex.Message, "FrmIndonetworkCoIdSetting");
       }
-      Sunny.UI.UILabel phoneFormatInfo = this.FilterPhoneInitialInfo;
-      string str5 = str + "\u07B5\u07BB" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
-      phoneFormatInfo.Text = str5;
+      this.FilterPhoneInitialInfo.Text = str + "\u07B5\u07BB" + BaseConfig<CT>.Current.PhoneInitial;
     }
 
     protected override void Dispose(bool disposing)
