@@ -83,12 +83,12 @@ namespace Obsalin
 
     private void btnOK_Click(object sender, EventArgs e)
     {
-      int num1 = 0;
+      int step = 0;
       try
       {
         this.Session.Cfg.PhoneFormat = this.PhoneFormat.Text;
         this.Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
-        num1 = 2;
+        step = 2;
         if (this.IntervalListMin.Text == "")
           this.IntervalListMin.Text = "5";
         if (this.IntervalListMax.Text == "")
@@ -103,7 +103,7 @@ namespace Obsalin
           this.IntervalDetailMax.Text = "10";
         if (StringHelper.Right(this.FilterUrls.Text, System.Environment.NewLine.Length) == System.Environment.NewLine)
           this.FilterUrls.Text = StringHelper.Left(this.FilterUrls.Text, this.FilterUrls.Text.Length - System.Environment.NewLine.Length);
-        num1 = 3;
+        step = 3;
         this.Session.Cfg.Username = this.Username.Text;
         this.Session.Cfg.Password = Extensions.EncryptRSA(this.Password.Text, "");
         this.Session.Cfg.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
@@ -118,7 +118,7 @@ namespace Obsalin
       }
       catch (Exception ex)
       {
-        App.Debug(string.Format("Error at {0}, {1}", num1, ex.Message), "FrmIndonetworkCoIdSetting");
+        App.Debug(string.Format("Error at {0}, {1}", step, ex.Message), "FrmIndonetworkCoIdSetting");
       }
     }
 
@@ -171,7 +171,7 @@ namespace Obsalin
 
     public void SetFilterPhoneInitial()
     {
-      string str = "";
+      string info = "";
       try
       {
         this.FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace("x", "");
@@ -181,11 +181,11 @@ namespace Obsalin
           string between = StringHelper.GetBetween(this.PhoneFormat.Text, "52", "Xx");
           if (this.FilterPhoneInitial.Text != "")
           {
-            string[] strArray = Extensions.Split(this.FilterPhoneInitial.Text, "\uF717", StringSplitOptions.None);
-            List<string> stringList = new List<string>();
-            foreach (string str1 in strArray)
-              stringList.Add(between + str1 + "\uF683\uF683");
-            str = string.Join("؜؜", stringList);
+            string[] initials = Extensions.Split(this.FilterPhoneInitial.Text, "\uF717", StringSplitOptions.None);
+            List<string> examples = new List<string>();
+            foreach (string initial in initials)
+              examples.Add(between + initial + "\uF683\uF683");
+            info = string.Join("؜؜", examples);
           }
         }
       }
@@ -193,7 +193,7 @@ namespace Obsalin
       {
         App.Debug("Error at 0, " + ex.Message, "FrmIndonetworkCoIdSetting");
       }
-      this.FilterPhoneInitialInfo.Text = str + "\u07B5\u07BB" + BaseConfig<CT>.Current.PhoneInitial;
+      this.FilterPhoneInitialInfo.Text = info + "\u07B5\u07BB" + BaseConfig<CT>.Current.PhoneInitial;
     }
 
     protected override void Dispose(bool disposing)
